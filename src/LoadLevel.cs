@@ -1,0 +1,326 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// Keeps the best star rating per level in static fields and writes a new rating to PlayerPrefs
+/// whenever the finished level's score is at least the saved one.
+/// </summary>
+[Serializable]
+public class LoadLevel : MonoBehaviour
+{
+    /// <summary>
+    /// Static, so the value survives scene loads; each LoadStar script overwrites it from
+    /// PlayerPrefs every frame.
+    /// </summary>
+    [NonSerialized]
+    public static int level1star;
+
+    [NonSerialized]
+    public static int level2star;
+
+    [NonSerialized]
+    public static int level3star;
+
+    [NonSerialized]
+    public static int level4star;
+
+    [NonSerialized]
+    public static int level5star;
+
+    [NonSerialized]
+    public static int level6star;
+
+    [NonSerialized]
+    public static int level7star;
+
+    [NonSerialized]
+    public static int level8star;
+
+    [NonSerialized]
+    public static int level9star;
+
+    [NonSerialized]
+    public static int level10star;
+
+    [NonSerialized]
+    public static int level11star;
+
+    [NonSerialized]
+    public static int level12star;
+
+    [NonSerialized]
+    public static int level13star;
+
+    [NonSerialized]
+    public static int level14star;
+
+    [NonSerialized]
+    public static int level15star;
+
+    [NonSerialized]
+    public static int level16star;
+
+    [NonSerialized]
+    public static int level17star;
+
+    [NonSerialized]
+    public static int level18star;
+
+    [NonSerialized]
+    public static int level19star;
+
+    [NonSerialized]
+    public static int level20star;
+
+    [NonSerialized]
+    public static int level21star;
+
+    [NonSerialized]
+    public static int level22star;
+
+    [NonSerialized]
+    public static int level23star;
+
+    [NonSerialized]
+    public static int level24star;
+
+    [NonSerialized]
+    public static int level25star;
+
+    [NonSerialized]
+    public static int level26star;
+
+    [NonSerialized]
+    public static int level27star;
+
+    [NonSerialized]
+    public static int level28star;
+
+    [NonSerialized]
+    public static int level29star;
+
+    public virtual void Start()
+    {
+    }
+
+    /// <summary>
+    /// Runs every frame, so while StarSave stays true the matching block rewrites PlayerPrefs and
+    /// prints on each frame, not once per level.
+    /// </summary>
+    public virtual void Update()
+    {
+        // Compared against StarSave so a block only runs after the level reports its rating as
+        // ready to save.
+        var variable = true;
+        // Uses <= rather than <, so an equal rating is written again; a lower rating never
+        // replaces a higher one. Example: saved 2, new 3 stores 3; saved 3, new 1 keeps 3.
+        if (Level1.level == 1 && Star.StarSave == variable && level1star <= Star.star)
+        {
+            // Updating the static first means the next frame's comparison already uses the new
+            // best.
+            level1star = Star.star;
+            // The key must match the one read by the matching LoadStar script, or the icon never
+            // changes.
+            PlayerPrefs.SetInt("level1star", level1star);
+            print(level1star);
+        }
+
+        if (Level1.level == 2 && Star.StarSave == variable && level2star <= Star.star)
+        {
+            level2star = Star.star;
+            PlayerPrefs.SetInt("level2star", level2star);
+            print(level2star);
+        }
+
+        if (Level1.level == 3 && Star.StarSave == variable && level3star <= Star.star)
+        {
+            level3star = Star.star;
+            PlayerPrefs.SetInt("level3star", level3star);
+            print(level2star);
+        }
+
+        if (Level1.level == 4 && Star.StarSave == variable && level4star <= Star.star)
+        {
+            level4star = Star.star;
+            PlayerPrefs.SetInt("level4star", level4star);
+            print(level2star);
+        }
+
+        if (Level1.level == 5 && Star.StarSave == variable && level5star <= Star.star)
+        {
+            level5star = Star.star;
+            PlayerPrefs.SetInt("level5star", level5star);
+            print(level2star);
+        }
+
+        if (Level1.level == 6 && Star.StarSave == variable && level6star <= Star.star)
+        {
+            level6star = Star.star;
+            PlayerPrefs.SetInt("level6star", level6star);
+            print(level2star);
+        }
+
+        if (Level1.level == 7 && Star.StarSave == variable && level7star <= Star.star)
+        {
+            level7star = Star.star;
+            PlayerPrefs.SetInt("level7star", level7star);
+            print(level2star);
+        }
+
+        if (Level1.level == 8 && Star.StarSave == variable && level8star <= Star.star)
+        {
+            level8star = Star.star;
+            PlayerPrefs.SetInt("level8star", level8star);
+            print(level2star);
+        }
+
+        if (Level1.level == 9 && Star.StarSave == variable && level9star <= Star.star)
+        {
+            level9star = Star.star;
+            PlayerPrefs.SetInt("level9star", level9star);
+            print(level2star);
+        }
+
+        if (Level1.level == 10 && Star.StarSave == variable && level10star <= Star.star)
+        {
+            level10star = Star.star;
+            PlayerPrefs.SetInt("level10star", level10star);
+            print(level2star);
+        }
+
+        if (Level1.level == 11 && Star.StarSave == variable && level11star <= Star.star)
+        {
+            level11star = Star.star;
+            PlayerPrefs.SetInt("level11star", level11star);
+            print(level2star);
+        }
+
+        if (Level1.level == 12 && Star.StarSave == variable && level12star <= Star.star)
+        {
+            level12star = Star.star;
+            PlayerPrefs.SetInt("level12star", level12star);
+            print(level2star);
+        }
+
+        if (Level1.level == 13 && Star.StarSave == variable && level13star <= Star.star)
+        {
+            level13star = Star.star;
+            PlayerPrefs.SetInt("level13star", level13star);
+            print(level2star);
+        }
+
+        if (Level1.level == 14 && Star.StarSave == variable && level14star <= Star.star)
+        {
+            level14star = Star.star;
+            PlayerPrefs.SetInt("level14star", level14star);
+            print(level2star);
+        }
+
+        if (Level1.level == 15 && Star.StarSave == variable && level15star <= Star.star)
+        {
+            level15star = Star.star;
+            PlayerPrefs.SetInt("level15star", level15star);
+            print(level2star);
+        }
+
+        if (Level1.level == 16 && Star.StarSave == variable && level16star <= Star.star)
+        {
+            level16star = Star.star;
+            PlayerPrefs.SetInt("level16star", level16star);
+            print(level2star);
+        }
+
+        if (Level1.level == 17 && Star.StarSave == variable && level17star <= Star.star)
+        {
+            level17star = Star.star;
+            PlayerPrefs.SetInt("level17star", level17star);
+            print(level2star);
+        }
+
+        if (Level1.level == 18 && Star.StarSave == variable && level18star <= Star.star)
+        {
+            level18star = Star.star;
+            PlayerPrefs.SetInt("level18star", level18star);
+            print(level2star);
+        }
+
+        if (Level1.level == 19 && Star.StarSave == variable && level19star <= Star.star)
+        {
+            level19star = Star.star;
+            PlayerPrefs.SetInt("level19star", level19star);
+            print(level2star);
+        }
+
+        if (Level1.level == 20 && Star.StarSave == variable && level20star <= Star.star)
+        {
+            level20star = Star.star;
+            PlayerPrefs.SetInt("level20star", level20star);
+            print(level2star);
+        }
+
+        if (Level1.level == 21 && Star.StarSave == variable && level21star <= Star.star)
+        {
+            level21star = Star.star;
+            PlayerPrefs.SetInt("level21star", level21star);
+            print(level2star);
+        }
+
+        if (Level1.level == 22 && Star.StarSave == variable && level22star <= Star.star)
+        {
+            level22star = Star.star;
+            PlayerPrefs.SetInt("level22star", level22star);
+            print(level2star);
+        }
+
+        if (Level1.level == 23 && Star.StarSave == variable && level23star <= Star.star)
+        {
+            level23star = Star.star;
+            PlayerPrefs.SetInt("level23star", level23star);
+            print(level2star);
+        }
+
+        if (Level1.level == 24 && Star.StarSave == variable && level24star <= Star.star)
+        {
+            level24star = Star.star;
+            PlayerPrefs.SetInt("level24star", level24star);
+            print(level2star);
+        }
+
+        if (Level1.level == 25 && Star.StarSave == variable && level25star <= Star.star)
+        {
+            level25star = Star.star;
+            PlayerPrefs.SetInt("level25star", level25star);
+            print(level2star);
+        }
+
+        if (Level1.level == 26 && Star.StarSave == variable && level26star <= Star.star)
+        {
+            level26star = Star.star;
+            PlayerPrefs.SetInt("level26star", level26star);
+            print(level2star);
+        }
+
+        if (Level1.level == 27 && Star.StarSave == variable && level27star <= Star.star)
+        {
+            level27star = Star.star;
+            PlayerPrefs.SetInt("level27star", level27star);
+            print(level2star);
+        }
+
+        if (Level1.level == 28 && Star.StarSave == variable && level28star <= Star.star)
+        {
+            level28star = Star.star;
+            PlayerPrefs.SetInt("level28star", level28star);
+            print(level2star);
+        }
+
+        // Blocks run for levels 1 to 29 only; any other level value saves nothing.
+        if (Level1.level == 29 && Star.StarSave == variable && level29star <= Star.star)
+        {
+            level29star = Star.star;
+            PlayerPrefs.SetInt("level29star", level29star);
+            print(level2star);
+        }
+    }
+}

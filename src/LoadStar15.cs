@@ -1,0 +1,26 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// Shows the level 15 icon for its saved star rating.
+/// </summary>
+[Serializable]
+public class LoadStar15 : MonoBehaviour
+{
+    /// <summary>
+    /// Indexed by the level 15 rating despite the field name; must cover 0 up to the highest
+    /// rating.
+    /// </summary>
+    public Texture2D[] DiamondTexture2;
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        LoadLevel.level15star = PlayerPrefs.GetInt("level15star", 0);
+        ((GUITexture)GetComponent(typeof(GUITexture))).texture = DiamondTexture2[LoadLevel.level15star];
+    }
+}
