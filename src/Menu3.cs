@@ -54,20 +54,18 @@ public class Menu3 : MonoBehaviour {
 		{	Menu.levelcango=26;
 			Application.LoadLevel("preload");
 		}
-		// Uses the same Rect as button 26, so when both levels are unlocked the two buttons
-		// overlap.
 		if(LoadStage.level27go==1||test==a)
-		if(GUI.Button(new Rect(195,125, 90, 90),"27"))
+		if(GUI.Button(new Rect(345,125, 90, 90),"27"))
 		{	Menu.levelcango=27;
 			Application.LoadLevel("preload");
 		}
 		if(LoadStage.level28go==1||test==a)
-		if(GUI.Button(new Rect(345,125, 90, 90),"28"))
+		if(GUI.Button(new Rect(45,255, 90, 90),"28"))
 		{	Menu.levelcango=28;
 			Application.LoadLevel("preload");
 		}
 		if(LoadStage.level29go==1||test==a)
-		if(GUI.Button(new Rect(45,255, 90, 90),"29"))
+		if(GUI.Button(new Rect(195,255, 90, 90),"29"))
 		{	Menu.levelcango=29;
 			Application.LoadLevel("preload");
 		}

@@ -84,4 +84,24 @@ public class RuleTests
         Assert.Null(host.Press("Back"));
         Assert.Equal("Start", host.sceneName);
     }
+
+    [Fact]
+    public void EachLevelPrintsItsOwnRating()
+    {
+        Host host = Game.Start("preload", 5);
+        host.ShootAll("Backdrop");
+        Assert.Equal("Clear\n2\n", Game.Printed(host.ClearStage));
+        Assert.Equal(2, PlayerPrefs.GetInt("level5star", 0));
+    }
+
+    [Fact]
+    public void Level27HasItsOwnButtonOnTheLastPage()
+    {
+        Game.Reset();
+        PlayerPrefs.SetInt("level26go", 1);
+        PlayerPrefs.SetInt("level27go", 1);
+        Host host = new Host("Menu3");
+        Assert.Null(host.Press("27"));
+        Assert.Equal("level27", host.sceneName);
+    }
 }
