@@ -75,7 +75,7 @@ public class Menu3 : MonoBehaviour {
 		// Every control from here on uses the second skin.
 		GUI.skin=StartSkin2;
 		if(LoadStage.level30go==1||test==a)
-		if(GUI.Button(new Rect(Screen.width*ButtoncomPos.x-ButtoncomSize.x/2, Screen.height*ButtoncomPos.y-ButtoncomSize.y/2, ButtoncomSize.x, ButtoncomSize.y),"ComingSoon"))
+		if(GUI.Button(new Rect(baseW*ButtoncomPos.x-ButtoncomSize.x/2, baseH*ButtoncomPos.y-ButtoncomSize.y/2, ButtoncomSize.x, ButtoncomSize.y),"ComingSoon"))
 		{
 		}
 	}
