@@ -102,6 +102,37 @@ public class LoadLevel : MonoBehaviour
 
     public virtual void Start()
     {
+        // A level can be reached before its picker page has read its rating (Next from the last
+        // level of a page), so the saved ratings are read here too, the way LoadStar reads them.
+        level1star = PlayerPrefs.GetInt("level1star", 0);
+        level2star = PlayerPrefs.GetInt("level2star", 0);
+        level3star = PlayerPrefs.GetInt("level3star", 0);
+        level4star = PlayerPrefs.GetInt("level4star", 0);
+        level5star = PlayerPrefs.GetInt("level5star", 0);
+        level6star = PlayerPrefs.GetInt("level6star", 0);
+        level7star = PlayerPrefs.GetInt("level7star", 0);
+        level8star = PlayerPrefs.GetInt("level8star", 0);
+        level9star = PlayerPrefs.GetInt("level9star", 0);
+        level10star = PlayerPrefs.GetInt("level10star", 0);
+        level11star = PlayerPrefs.GetInt("level11star", 0);
+        level12star = PlayerPrefs.GetInt("level12star", 0);
+        level13star = PlayerPrefs.GetInt("level13star", 0);
+        level14star = PlayerPrefs.GetInt("level14star", 0);
+        level15star = PlayerPrefs.GetInt("level15star", 0);
+        level16star = PlayerPrefs.GetInt("level16star", 0);
+        level17star = PlayerPrefs.GetInt("level17star", 0);
+        level18star = PlayerPrefs.GetInt("level18star", 0);
+        level19star = PlayerPrefs.GetInt("level19star", 0);
+        level20star = PlayerPrefs.GetInt("level20star", 0);
+        level21star = PlayerPrefs.GetInt("level21star", 0);
+        level22star = PlayerPrefs.GetInt("level22star", 0);
+        level23star = PlayerPrefs.GetInt("level23star", 0);
+        level24star = PlayerPrefs.GetInt("level24star", 0);
+        level25star = PlayerPrefs.GetInt("level25star", 0);
+        level26star = PlayerPrefs.GetInt("level26star", 0);
+        level27star = PlayerPrefs.GetInt("level27star", 0);
+        level28star = PlayerPrefs.GetInt("level28star", 0);
+        level29star = PlayerPrefs.GetInt("level29star", 0);
     }
 
     /// <summary>

@@ -108,6 +108,14 @@ public class JobTests
         Assert.Equal("Clear\n", Game.Printed(host.ClearStage));
         Assert.Equal(1, Star.star);
         Assert.Equal(3, PlayerPrefs.GetInt("level1star", 0));
+        // A new run goes on from level 12 into 13 by Next, so Menu2 never shows level 13's rating.
+        PlayerPrefs.SetInt("level13star", 3);
+        host = Game.Start("preload", 12, keepSaved: true);
+        host.ClearStage();
+        host.Press("Next");
+        host.ShootAll("Backdrop", "Backdrop", "Backdrop");
+        host.ClearStage();
+        Assert.Equal(3, PlayerPrefs.GetInt("level13star", 0));
     }
 
     [Fact]
