@@ -55,18 +55,17 @@ public class BowSoundok : MonoBehaviour
   
   public virtual  void  Update (  ) 
   {
-    bool Truecheck = true;
     // Each sound flag is raised once by another script and cleared here after playing, so a flag
     // plays its clip at most once per raise.
-    if (hitme.BowSound == Truecheck) {
+    if (hitme.BowSound) {
       audio.PlayOneShot(CollectSound);
       hitme.BowSound = false;
     }
-    if (Failed.FailedSound == Truecheck) {
+    if (Failed.FailedSound) {
       audio.PlayOneShot(FailedS);
       Failed.FailedSound = false;
     }
-    if (Clear.ClearSound == Truecheck) {
+    if (Clear.ClearSound) {
       audio.PlayOneShot(ClearS);
       Clear.ClearSound = false;
     }

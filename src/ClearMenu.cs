@@ -55,11 +55,10 @@ public class ClearMenu : MonoBehaviour
   
   public virtual  void  OnGUI (  ) 
   {
-    bool Truecheck = true;
     GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
     GUI.skin = MENUSkin;
     // Menu and Retry appear after either a clear or a fail, while Next appears only after a clear.
-    if (Clear.ClearGo == Truecheck || Failed.FaildTrue == Truecheck) {
+    if (Clear.ClearGo || Failed.FaildTrue) {
       if (GUI.Button(new Rect(50, 425, 90, 60), "Menu")) {
         audio.PlayOneShot(Press);
         Application.LoadLevel("Menu");
@@ -68,162 +67,162 @@ public class ClearMenu : MonoBehaviour
         Clear.ClearGo = false;
       }
     }
-    if (Clear.ClearGo == Truecheck || Failed.FaildTrue == Truecheck) {
+    if (Clear.ClearGo || Failed.FaildTrue) {
       if (GUI.Button(new Rect(195, 425, 90, 60), "Retry")) {
         audio.PlayOneShot(Press);
         Clear.ClearGo = false;
         Application.LoadLevel("preload");
       }
     }
-    if (Clear.ClearGo == Truecheck) {
+    if (Clear.ClearGo) {
       if (GUI.Button(new Rect(340, 425, 90, 60), "Next")) {
         audio.PlayOneShot(Press);
         // Each branch clears ClearGo before loading, so the chain ends after one step and never
         // goes up more than one stage per press. Without that, 1 would go to 2, then 3, and so on,
         // all in the same click.
-        if (Menu.levelcango == 1 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 1 && Clear.ClearGo) {
           Clear.ClearGo = false;
           // levelcango is raised to the next stage, and preload picks the stage from it. After 30
           // no branch matches, so Next only plays the press sound.
           Menu.levelcango = 2;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 2 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 2 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 3;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 3 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 3 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 4;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 4 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 4 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 5;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 5 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 5 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 6;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 6 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 6 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 7;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 7 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 7 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 8;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 8 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 8 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 9;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 9 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 9 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 10;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 10 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 10 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 11;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 11 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 11 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 12;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 12 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 12 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 13;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 13 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 13 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 14;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 14 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 14 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 15;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 15 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 15 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 16;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 16 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 16 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 17;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 17 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 17 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 18;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 18 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 18 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 19;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 19 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 19 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 20;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 20 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 20 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 21;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 21 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 21 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 22;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 22 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 22 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 23;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 23 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 23 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 24;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 24 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 24 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 25;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 25 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 25 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 26;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 26 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 26 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 27;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 27 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 27 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 28;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 28 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 28 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 29;
           Application.LoadLevel("preload");
         }
-        if (Menu.levelcango == 29 && Clear.ClearGo == Truecheck) {
+        if (Menu.levelcango == 29 && Clear.ClearGo) {
           Clear.ClearGo = false;
           Menu.levelcango = 30;
           Application.LoadLevel("preload");

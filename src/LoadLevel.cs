@@ -141,12 +141,10 @@ public class LoadLevel : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        // Compared against StarSave so a block only runs after the level reports its rating as
-        // ready to save.
-        var variable = true;
+        // A block runs only once StarSave reports the level's rating as ready to save.
         // Uses <= rather than <, so an equal rating is written again; a lower rating never
         // replaces a higher one. Example: saved 2, new 3 stores 3; saved 3, new 1 keeps 3.
-        if (Level1.level == 1 && Star.StarSave == variable && level1star <= Star.star)
+        if (Level1.level == 1 && Star.StarSave && level1star <= Star.star)
         {
             // Updating the static first means the next frame's comparison already uses the new
             // best.
@@ -157,189 +155,189 @@ public class LoadLevel : MonoBehaviour
             print(level1star);
         }
 
-        if (Level1.level == 2 && Star.StarSave == variable && level2star <= Star.star)
+        if (Level1.level == 2 && Star.StarSave && level2star <= Star.star)
         {
             level2star = Star.star;
             PlayerPrefs.SetInt("level2star", level2star);
             print(level2star);
         }
 
-        if (Level1.level == 3 && Star.StarSave == variable && level3star <= Star.star)
+        if (Level1.level == 3 && Star.StarSave && level3star <= Star.star)
         {
             level3star = Star.star;
             PlayerPrefs.SetInt("level3star", level3star);
             print(level3star);
         }
 
-        if (Level1.level == 4 && Star.StarSave == variable && level4star <= Star.star)
+        if (Level1.level == 4 && Star.StarSave && level4star <= Star.star)
         {
             level4star = Star.star;
             PlayerPrefs.SetInt("level4star", level4star);
             print(level4star);
         }
 
-        if (Level1.level == 5 && Star.StarSave == variable && level5star <= Star.star)
+        if (Level1.level == 5 && Star.StarSave && level5star <= Star.star)
         {
             level5star = Star.star;
             PlayerPrefs.SetInt("level5star", level5star);
             print(level5star);
         }
 
-        if (Level1.level == 6 && Star.StarSave == variable && level6star <= Star.star)
+        if (Level1.level == 6 && Star.StarSave && level6star <= Star.star)
         {
             level6star = Star.star;
             PlayerPrefs.SetInt("level6star", level6star);
             print(level6star);
         }
 
-        if (Level1.level == 7 && Star.StarSave == variable && level7star <= Star.star)
+        if (Level1.level == 7 && Star.StarSave && level7star <= Star.star)
         {
             level7star = Star.star;
             PlayerPrefs.SetInt("level7star", level7star);
             print(level7star);
         }
 
-        if (Level1.level == 8 && Star.StarSave == variable && level8star <= Star.star)
+        if (Level1.level == 8 && Star.StarSave && level8star <= Star.star)
         {
             level8star = Star.star;
             PlayerPrefs.SetInt("level8star", level8star);
             print(level8star);
         }
 
-        if (Level1.level == 9 && Star.StarSave == variable && level9star <= Star.star)
+        if (Level1.level == 9 && Star.StarSave && level9star <= Star.star)
         {
             level9star = Star.star;
             PlayerPrefs.SetInt("level9star", level9star);
             print(level9star);
         }
 
-        if (Level1.level == 10 && Star.StarSave == variable && level10star <= Star.star)
+        if (Level1.level == 10 && Star.StarSave && level10star <= Star.star)
         {
             level10star = Star.star;
             PlayerPrefs.SetInt("level10star", level10star);
             print(level10star);
         }
 
-        if (Level1.level == 11 && Star.StarSave == variable && level11star <= Star.star)
+        if (Level1.level == 11 && Star.StarSave && level11star <= Star.star)
         {
             level11star = Star.star;
             PlayerPrefs.SetInt("level11star", level11star);
             print(level11star);
         }
 
-        if (Level1.level == 12 && Star.StarSave == variable && level12star <= Star.star)
+        if (Level1.level == 12 && Star.StarSave && level12star <= Star.star)
         {
             level12star = Star.star;
             PlayerPrefs.SetInt("level12star", level12star);
             print(level12star);
         }
 
-        if (Level1.level == 13 && Star.StarSave == variable && level13star <= Star.star)
+        if (Level1.level == 13 && Star.StarSave && level13star <= Star.star)
         {
             level13star = Star.star;
             PlayerPrefs.SetInt("level13star", level13star);
             print(level13star);
         }
 
-        if (Level1.level == 14 && Star.StarSave == variable && level14star <= Star.star)
+        if (Level1.level == 14 && Star.StarSave && level14star <= Star.star)
         {
             level14star = Star.star;
             PlayerPrefs.SetInt("level14star", level14star);
             print(level14star);
         }
 
-        if (Level1.level == 15 && Star.StarSave == variable && level15star <= Star.star)
+        if (Level1.level == 15 && Star.StarSave && level15star <= Star.star)
         {
             level15star = Star.star;
             PlayerPrefs.SetInt("level15star", level15star);
             print(level15star);
         }
 
-        if (Level1.level == 16 && Star.StarSave == variable && level16star <= Star.star)
+        if (Level1.level == 16 && Star.StarSave && level16star <= Star.star)
         {
             level16star = Star.star;
             PlayerPrefs.SetInt("level16star", level16star);
             print(level16star);
         }
 
-        if (Level1.level == 17 && Star.StarSave == variable && level17star <= Star.star)
+        if (Level1.level == 17 && Star.StarSave && level17star <= Star.star)
         {
             level17star = Star.star;
             PlayerPrefs.SetInt("level17star", level17star);
             print(level17star);
         }
 
-        if (Level1.level == 18 && Star.StarSave == variable && level18star <= Star.star)
+        if (Level1.level == 18 && Star.StarSave && level18star <= Star.star)
         {
             level18star = Star.star;
             PlayerPrefs.SetInt("level18star", level18star);
             print(level18star);
         }
 
-        if (Level1.level == 19 && Star.StarSave == variable && level19star <= Star.star)
+        if (Level1.level == 19 && Star.StarSave && level19star <= Star.star)
         {
             level19star = Star.star;
             PlayerPrefs.SetInt("level19star", level19star);
             print(level19star);
         }
 
-        if (Level1.level == 20 && Star.StarSave == variable && level20star <= Star.star)
+        if (Level1.level == 20 && Star.StarSave && level20star <= Star.star)
         {
             level20star = Star.star;
             PlayerPrefs.SetInt("level20star", level20star);
             print(level20star);
         }
 
-        if (Level1.level == 21 && Star.StarSave == variable && level21star <= Star.star)
+        if (Level1.level == 21 && Star.StarSave && level21star <= Star.star)
         {
             level21star = Star.star;
             PlayerPrefs.SetInt("level21star", level21star);
             print(level21star);
         }
 
-        if (Level1.level == 22 && Star.StarSave == variable && level22star <= Star.star)
+        if (Level1.level == 22 && Star.StarSave && level22star <= Star.star)
         {
             level22star = Star.star;
             PlayerPrefs.SetInt("level22star", level22star);
             print(level22star);
         }
 
-        if (Level1.level == 23 && Star.StarSave == variable && level23star <= Star.star)
+        if (Level1.level == 23 && Star.StarSave && level23star <= Star.star)
         {
             level23star = Star.star;
             PlayerPrefs.SetInt("level23star", level23star);
             print(level23star);
         }
 
-        if (Level1.level == 24 && Star.StarSave == variable && level24star <= Star.star)
+        if (Level1.level == 24 && Star.StarSave && level24star <= Star.star)
         {
             level24star = Star.star;
             PlayerPrefs.SetInt("level24star", level24star);
             print(level24star);
         }
 
-        if (Level1.level == 25 && Star.StarSave == variable && level25star <= Star.star)
+        if (Level1.level == 25 && Star.StarSave && level25star <= Star.star)
         {
             level25star = Star.star;
             PlayerPrefs.SetInt("level25star", level25star);
             print(level25star);
         }
 
-        if (Level1.level == 26 && Star.StarSave == variable && level26star <= Star.star)
+        if (Level1.level == 26 && Star.StarSave && level26star <= Star.star)
         {
             level26star = Star.star;
             PlayerPrefs.SetInt("level26star", level26star);
             print(level26star);
         }
 
-        if (Level1.level == 27 && Star.StarSave == variable && level27star <= Star.star)
+        if (Level1.level == 27 && Star.StarSave && level27star <= Star.star)
         {
             level27star = Star.star;
             PlayerPrefs.SetInt("level27star", level27star);
             print(level27star);
         }
 
-        if (Level1.level == 28 && Star.StarSave == variable && level28star <= Star.star)
+        if (Level1.level == 28 && Star.StarSave && level28star <= Star.star)
         {
             level28star = Star.star;
             PlayerPrefs.SetInt("level28star", level28star);
@@ -347,7 +345,7 @@ public class LoadLevel : MonoBehaviour
         }
 
         // Blocks run for levels 1 to 29 only; any other level value saves nothing.
-        if (Level1.level == 29 && Star.StarSave == variable && level29star <= Star.star)
+        if (Level1.level == 29 && Star.StarSave && level29star <= Star.star)
         {
             level29star = Star.star;
             PlayerPrefs.SetInt("level29star", level29star);

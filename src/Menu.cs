@@ -47,7 +47,6 @@ public class Menu:MonoBehaviour
 	
 	public void OnGUI ()
 	{
-		var a=true;
 		// Must run before any GUI call in this pass, since the scale applies only to controls
 		// drawn after it.
 		GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
@@ -60,57 +59,57 @@ public class Menu:MonoBehaviour
 		}
 		// A level button appears only when its LoadStage flag equals 1, or when test is on, which
 		// shows every level.
-		if(LoadStage.level2go==1||test==a)
+		if(LoadStage.level2go==1||test)
 		if(GUI.Button(new Rect(195,125, 90, 90),"2"))
 		{	levelcango=2;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level3go==1||test==a)
+		if(LoadStage.level3go==1||test)
 		if(GUI.Button(new Rect(345,125, 90, 90),"3"))
 		{	levelcango=3;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level4go==1||test==a)
+		if(LoadStage.level4go==1||test)
 		if(GUI.Button(new Rect(45,255, 90, 90),"4"))
 		{	levelcango=4;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level5go==1||test==a)
+		if(LoadStage.level5go==1||test)
 		if(GUI.Button(new Rect(195,255, 90, 90),"5"))
 		{	levelcango=5;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level6go==1||test==a)
+		if(LoadStage.level6go==1||test)
 		if(GUI.Button(new Rect(345,255, 90, 90),"6"))
 		{	levelcango=6;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level7go==1||test==a)
+		if(LoadStage.level7go==1||test)
 		if(GUI.Button(new Rect(45,385, 90, 90),"7"))
 		{	levelcango=7;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level8go==1||test==a)
+		if(LoadStage.level8go==1||test)
 		if(GUI.Button(new Rect(195,385, 90, 90),"8"))
 		{	levelcango=8;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level9go==1||test==a)
+		if(LoadStage.level9go==1||test)
 		if(GUI.Button(new Rect(345,385, 90, 90),"9"))
 		{	levelcango=9;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level10go==1||test==a)
+		if(LoadStage.level10go==1||test)
 		if(GUI.Button(new Rect(45,515, 90, 90),"10"))
 		{	levelcango=10;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level11go==1||test==a)
+		if(LoadStage.level11go==1||test)
 		if(GUI.Button(new Rect(195,515, 90, 90),"11"))
 		{	levelcango=11;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level12go==1||test==a)
+		if(LoadStage.level12go==1||test)
 		if(GUI.Button(new Rect(345,515, 90, 90),"12"))
 		{	levelcango=12;
 			Application.LoadLevel("preload");

@@ -48,68 +48,67 @@ public class Menu2 : MonoBehaviour {
 	
 	public void OnGUI ()
 	{
-		var a=true;
 		// The scale covers every control drawn after it in this pass, including Next and Back.
 		GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
 		GUI.skin=StartSkin;
 		// Unlike level 1 on the first page, level 13 is gated by its own flag, so this page can be
 		// empty apart from Next and Back.
-		if(LoadStage.level13go==1||test==a)
+		if(LoadStage.level13go==1||test)
 		if(GUI.Button(new Rect(45,170-Button1Size.y/2, 90, 90),"13"))
 		{	Menu.levelcango=13;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level14go==1||test==a)
+		if(LoadStage.level14go==1||test)
 		if(GUI.Button(new Rect(195,125, 90, 90),"14"))
 		{	Menu.levelcango=14;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level15go==1||test==a)
+		if(LoadStage.level15go==1||test)
 		if(GUI.Button(new Rect(345,125, 90, 90),"15"))
 		{	Menu.levelcango=15;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level16go==1||test==a)
+		if(LoadStage.level16go==1||test)
 		if(GUI.Button(new Rect(45,255, 90, 90),"16"))
 		{	Menu.levelcango=16;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level17go==1||test==a)
+		if(LoadStage.level17go==1||test)
 		if(GUI.Button(new Rect(195,255, 90, 90),"17"))
 		{	Menu.levelcango=17;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level18go==1||test==a)
+		if(LoadStage.level18go==1||test)
 		if(GUI.Button(new Rect(345,255, 90, 90),"18"))
 		{	Menu.levelcango=18;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level19go==1||test==a)
+		if(LoadStage.level19go==1||test)
 		if(GUI.Button(new Rect(45,385, 90, 90),"19"))
 		{	Menu.levelcango=19;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level20go==1||test==a)
+		if(LoadStage.level20go==1||test)
 		if(GUI.Button(new Rect(195,385, 90, 90),"20"))
 		{	Menu.levelcango=20;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level21go==1||test==a)
+		if(LoadStage.level21go==1||test)
 		if(GUI.Button(new Rect(345,385, 90, 90),"21"))
 		{	Menu.levelcango=21;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level22go==1||test==a)
+		if(LoadStage.level22go==1||test)
 		if(GUI.Button(new Rect(45,515, 90, 90),"22"))
 		{	Menu.levelcango=22;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level23go==1||test==a)
+		if(LoadStage.level23go==1||test)
 		if(GUI.Button(new Rect(195,515, 90, 90),"23"))
 		{	Menu.levelcango=23;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level24go==1||test==a)
+		if(LoadStage.level24go==1||test)
 		if(GUI.Button(new Rect(345,515, 90, 90),"24"))
 		{	Menu.levelcango=24;
 			Application.LoadLevel("preload");

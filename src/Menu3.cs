@@ -41,30 +41,29 @@ public class Menu3 : MonoBehaviour {
 	
 	public void OnGUI ()
 	{
-		var a=true;
 		GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
 		GUI.skin=StartSkin;
-		if(LoadStage.level25go==1||test==a)
+		if(LoadStage.level25go==1||test)
 		if(GUI.Button(new Rect(45,170-Button1Size.y/2, 90, 90),"25"))
 		{	Menu.levelcango=25;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level26go==1||test==a)
+		if(LoadStage.level26go==1||test)
 		if(GUI.Button(new Rect(195,125, 90, 90),"26"))
 		{	Menu.levelcango=26;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level27go==1||test==a)
+		if(LoadStage.level27go==1||test)
 		if(GUI.Button(new Rect(345,125, 90, 90),"27"))
 		{	Menu.levelcango=27;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level28go==1||test==a)
+		if(LoadStage.level28go==1||test)
 		if(GUI.Button(new Rect(45,255, 90, 90),"28"))
 		{	Menu.levelcango=28;
 			Application.LoadLevel("preload");
 		}
-		if(LoadStage.level29go==1||test==a)
+		if(LoadStage.level29go==1||test)
 		if(GUI.Button(new Rect(195,255, 90, 90),"29"))
 		{	Menu.levelcango=29;
 			Application.LoadLevel("preload");
@@ -74,7 +73,7 @@ public class Menu3 : MonoBehaviour {
 			Application.LoadLevel("Menu2");
 		// Every control from here on uses the second skin.
 		GUI.skin=StartSkin2;
-		if(LoadStage.level30go==1||test==a)
+		if(LoadStage.level30go==1||test)
 		if(GUI.Button(new Rect(baseW*ButtoncomPos.x-ButtoncomSize.x/2, baseH*ButtoncomPos.y-ButtoncomSize.y/2, ButtoncomSize.x, ButtoncomSize.y),"ComingSoon"))
 		{
 		}

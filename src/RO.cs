@@ -13,9 +13,6 @@ public class RO : MonoBehaviour {
 	/// </summary>
 	public void Update () 
 	{
-		float X1 = X*10;
-		float Y1 = Y*10;
-		float Z1 = Z*10;
-		transform.Rotate(X1, Y1, Z1);
+		transform.Rotate(X*10, Y*10, Z*10);
 	}
 }
