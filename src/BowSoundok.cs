@@ -50,7 +50,7 @@ public class BowSoundok : MonoBehaviour
   {
     // Maps the 480x800 design layout onto the real screen, e.g. a 960x1600 screen gives a scale of
     // (2, 2). Every GUI rect below is in design units.
-    scale = new Vector2(((float)Screen.width) / baseW, ((float)Screen.height) / baseH);
+    scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
   }
   
   public virtual  void  Update (  ) 

@@ -50,7 +50,7 @@ public class ClearMenu : MonoBehaviour
   {
     // Uses the same 480x800 design base as BowSoundok, so both screens scale their buttons the
     // same way.
-    scale = new Vector2(((float)Screen.width) / baseW, ((float)Screen.height) / baseH);
+    scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
   }
   
   public virtual  void  OnGUI (  ) 

@@ -43,7 +43,7 @@ public class Menu:MonoBehaviour
 	/// Layout is authored at 480x800; on a 960x1600 screen this gives a scale of (2,2), so every
 	/// Rect below is doubled.
 	/// </summary>
-	public void Awake () { scale = new Vector2((float)Screen.width/baseW, (float)Screen.height/baseH); }
+	public void Awake () { scale = new Vector2(Screen.width/baseW, Screen.height/baseH); }
 	
 	public void OnGUI ()
 	{

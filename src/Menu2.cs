@@ -34,7 +34,7 @@ public class Menu2 : MonoBehaviour {
 	/// <summary>
 	/// Same 480x800 base as Menu, so a change to the base size has to be made on all three pages.
 	/// </summary>
-	public void Awake () { scale = new Vector2((float)Screen.width/baseW, (float)Screen.height/baseH); }
+	public void Awake () { scale = new Vector2(Screen.width/baseW, Screen.height/baseH); }
 	public void Start ()
 	{
 		

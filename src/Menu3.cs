@@ -32,7 +32,7 @@ public class Menu3 : MonoBehaviour {
 	/// <summary>
 	/// Scales the 480x800 layout to the screen, as on the other pages.
 	/// </summary>
-	public void Awake () { scale = new Vector2((float)Screen.width/baseW, (float)Screen.height/baseH); }
+	public void Awake () { scale = new Vector2(Screen.width/baseW, Screen.height/baseH); }
 	public void Start ()
 	{}
 	
