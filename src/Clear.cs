@@ -28,7 +28,7 @@ public class Clear : MonoBehaviour
 
   public virtual  void  Start (  ) 
   {
-    hitex.canshoot = false;
+    hitex.stageOver = false;
   }
   
   public virtual  void  Update (  ) 
@@ -37,8 +37,8 @@ public class Clear : MonoBehaviour
     // though Update keeps polling every frame.
     if (TotalClear == hitme.total && !ClearTrue) {
       ClearSound = true;
-      // Shooting is switched off in Start and switched back on here when the stage is cleared.
-      hitex.canshoot = true;
+      // Shots count from Start until the stage is cleared here; after that none counts.
+      hitex.stageOver = true;
       ClearStar = true;
       animation.Play();
       ClearTrue = true;

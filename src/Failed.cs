@@ -46,8 +46,8 @@ public class Failed : MonoBehaviour
       FailedSound = true;
       FaildTrue = true;
       animation.Play();
-      // Shooting is switched back on here, just as it is in Clear.
-      hitex.canshoot = true;
+      // After a fail no shot counts, just as after a clear.
+      hitex.stageOver = true;
     }
   }
 }

@@ -10,7 +10,7 @@ using Boo.Lang;
 public class hitex : MonoBehaviour
 {
 
-  public static bool canshoot ;
+  public static bool stageOver ;
 
   public static int life ;
 
@@ -22,9 +22,9 @@ public class hitex : MonoBehaviour
   
   public virtual  void  OnMouseDown (  ) 
   {
-    // A shot that lands on the backdrop missed every target. canshoot is true once the stage is
+    // A shot that lands on the backdrop missed every target. stageOver is true once the stage is
     // cleared or failed, and then no shot counts.
-    if (!canshoot) {
+    if (!stageOver) {
       life++;
     }
   }

@@ -18,7 +18,7 @@ public class hitme : MonoBehaviour
   {
     // A shot on the target counts only while the stage is in play. The target is taken away, so
     // it counts once; BowSoundok plays the collect clip for BowSound and lowers it.
-    if (!hitex.canshoot) {
+    if (!hitex.stageOver) {
       total++;
       BowSound = true;
       Destroy(gameObject);

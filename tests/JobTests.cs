@@ -70,7 +70,7 @@ public class JobTests
         Assert.True(host.Get<Animation>("Clear").isPlaying);
         Assert.Equal(new[] { "collect", "collect", "collect", "collect", "clear" }, host.clips);
         Assert.Equal(1, PlayerPrefs.GetInt("level2go", 0));
-        Assert.True(hitex.canshoot);
+        Assert.True(hitex.stageOver);
     }
 
     [Fact]
@@ -82,7 +82,7 @@ public class JobTests
         host.ShootAll("Backdrop");
         Assert.True(host.Get<Animation>("Failed").isPlaying);
         Assert.Contains("failed", host.clips);
-        Assert.True(hitex.canshoot);
+        Assert.True(hitex.stageOver);
     }
 
     [Theory]
