@@ -39,7 +39,7 @@ public class ClearMenu : MonoBehaviour
     // The static flags outlive a scene load, so they are reset here; otherwise the end buttons
     // would show at once on entry.
     Clear.ClearGo = false;
-    Failed.FaildTrue = false;
+    Failed.FailedTrue = false;
   }
   
   public virtual  void  Update (  ) 
@@ -58,7 +58,7 @@ public class ClearMenu : MonoBehaviour
     GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
     GUI.skin = MENUSkin;
     // Menu and Retry appear after either a clear or a fail, while Next appears only after a clear.
-    if (Clear.ClearGo || Failed.FaildTrue) {
+    if (Clear.ClearGo || Failed.FailedTrue) {
       if (GUI.Button(new Rect(50, 425, 90, 60), "Menu")) {
         audio.PlayOneShot(Press);
         Application.LoadLevel("Menu");
@@ -67,7 +67,7 @@ public class ClearMenu : MonoBehaviour
         Clear.ClearGo = false;
       }
     }
-    if (Clear.ClearGo || Failed.FaildTrue) {
+    if (Clear.ClearGo || Failed.FailedTrue) {
       if (GUI.Button(new Rect(195, 425, 90, 60), "Retry")) {
         audio.PlayOneShot(Press);
         Clear.ClearGo = false;

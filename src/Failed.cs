@@ -16,8 +16,6 @@ public class Failed : MonoBehaviour
 
   public static bool FailedSound  = false;
 
-  public static bool FaildTrue ;
-
   public static int TotalLife2 ;
 
   public Failed()
@@ -26,13 +24,12 @@ public class Failed : MonoBehaviour
 	}
   static Failed()
 	{
-    FaildTrue = false;
     TotalLife2 = 0;
 	}
 
   public virtual  void  Start (  ) 
   {
-    FaildTrue = false;
+    FailedTrue = false;
   }
   
   public virtual  void  Update (  ) 
@@ -41,10 +38,10 @@ public class Failed : MonoBehaviour
     // to this object.
     TotalLife2 = TotalLife;
     // The stage fails once life reaches TotalLife + 1, so with 4 lives it fails on the fifth.
-    // FaildTrue latches this so it fires only once.
-    if (TotalLife + 1 == hitex.life && !FaildTrue) {
+    // FailedTrue latches this so it fires only once.
+    if (TotalLife + 1 == hitex.life && !FailedTrue) {
       FailedSound = true;
-      FaildTrue = true;
+      FailedTrue = true;
       animation.Play();
       // After a fail no shot counts, just as after a clear.
       hitex.stageOver = true;
